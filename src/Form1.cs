@@ -18,7 +18,7 @@ namespace DalreLor
         #region Variables
 
         private static UserSettings userSettingsObj = new UserSettings();
-        private static DalreLor.DalreLor.CyviVioClient servObj1 = new DalreLor.DalreLor.CyviVioClient();
+        private static global::DalreLor.DalreLor.CyviVioClient servObj1 = new global::DalreLor.DalreLor.CyviVioClient();
         private static int screenHeight, screenWidth;
 
         public static System.ComponentModel.BackgroundWorker initialsync = new System.ComponentModel.BackgroundWorker();
@@ -180,7 +180,7 @@ namespace DalreLor
 
                 #region GetWindowsPartition
 
-                    string winDir = System.Environment.GetEnvironmentVariable("windir", System.EnvironmentVariableTarget.Machine);
+                    string winDir = System.Environment.GetEnvironmentVariable("windir", System.EnvironmentVariableTarget.Machine) ?? Path.GetPathRoot(Environment.CurrentDirectory);
                     WinD = winDir[0].ToString();
 
                 #endregion

@@ -43,7 +43,7 @@ namespace DalreLor
         public int userid;
         bool alreadypresent;
 
-        DalreLor.DalreLor.CyviVioClient servObj1 = new DalreLor.DalreLor.CyviVioClient();
+        global::DalreLor.DalreLor.CyviVioClient servObj1 = new global::DalreLor.DalreLor.CyviVioClient();
 
         //to store the updated rows info
         public static int AddedLength;

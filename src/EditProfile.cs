@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace DalreLor
+{
+    class EditProfile : Form
+    {
+    }
+}
