@@ -93,7 +93,7 @@ namespace DalreLor
                     requesttoupdateObj.deleteReqToUpdateTableItem(int.Parse(dsRequestToUpdate.Tables[0].Rows[i]["DUid"].ToString()));
                 }
 
-                // The first column is the local id. Column position, not name, is relied on here.
+                // The first column is the profile id. Column position, not name, is relied on here.
                 for (int i = 0; i < dsAddedLocalStore.Tables[0].Rows.Count; i++)
                 {
                     int uid = int.Parse(dsAddedLocalStore.Tables[0].Rows[i][0].ToString());
@@ -113,8 +113,8 @@ namespace DalreLor
                     int uid = int.Parse(dsUpdatedLocalStore.Tables[0].Rows[i][0].ToString());
                     synctrans.sendUpdatedLocalStore(uid);
                     // Clearing the updated flag only after sending keeps the row queued if the
-                    // send throws.
-                    userprofileObj.SetLocalStoreIsUpdatedStatus(uid, 0);
+                    // send throws. The flag is cleared by profile id; uid here is the local id.
+                    userprofileObj.SetLocalStoreIsUpdatedStatus(userprofileObj.getLocalStoreProfileID(uid), 0);
                 }
                 for (int i = 0; i < dsDeletedLocalStore.Tables[0].Rows.Count; i++)
                 {

@@ -796,6 +796,18 @@ namespace DalreLor
             return ds;
         }
 
+        public int getLocalStoreProfileID(int LocalID)
+        {
+            string sql = "Select ProfileID from SC_UserProfile where LocalID = @LocalID and IsLocalStore = 1";
+            litecon = dbconn.DBConnection();
+            litecon.Open();
+            litecmd = new SQLiteCommand(sql, litecon);
+            litecmd.Parameters.AddWithValue("@LocalID", LocalID);
+            int pid = Int32.Parse(litecmd.ExecuteScalar().ToString());
+            litecon.Close();
+            return pid;
+        }
+
         public DataSet getLocalStoreProfilebyProfileID(int ProfileID)
         {
             string sql = "Select FirstName,MiddleName,LastName,Sex,Designation,Organization," +

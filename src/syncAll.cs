@@ -586,11 +586,13 @@ namespace DalreLor
                 {
                     for (int i = 0; i < dsLocalStore.Tables[0].Rows.Count; i++)
                     {
+                        int matched = 0;
                         for (int x = 0; x < dsUniLocalStore.Tables[0].Rows.Count; x++)
                         {
                             if (int.Parse(dsLocalStore.Tables[0].Rows[i]["LocalID"].ToString()) == int.Parse(dsUniLocalStore.Tables[0].Rows[x][0].ToString()))
                             {
                                 alreadypresent = true;
+                                matched = x;
                                 break;
                             }
                         }
@@ -628,9 +630,8 @@ namespace DalreLor
 
                         if (alreadypresent)
                         {
-                            // ProfileID is always taken from row 0 of the local list, whatever row
-                            // matched in the scan above.
-                            objProfile.ProfileID = int.Parse(dsUniLocalStore.Tables[0].Rows[0]["ProfileID"].ToString());
+                            // ProfileID is taken from the local row that matched in the scan above.
+                            objProfile.ProfileID = int.Parse(dsUniLocalStore.Tables[0].Rows[matched]["ProfileID"].ToString());
                             statusLocalStore = objProfile.updateLocalStoreContactSERVICE(addeduserid, objProfile);
                         }
                         else
