@@ -35,7 +35,7 @@ namespace DalreLor.Tests
             }
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Server.Stop();
         }
