@@ -228,6 +228,7 @@ namespace DalreLor
                             lUserRegFail2.Text = "pending";
                             lUserRegFail3.Text = "Click on 'New User - Sign Up' to complete";
                             lUserRegFail4.Text = "registration";
+                            lUserRegFail1.Visible = lUserRegFail2.Visible = lUserRegFail3.Visible = lUserRegFail4.Visible = true;
                             break;
                         }
                     case 2:
@@ -236,6 +237,7 @@ namespace DalreLor
                             lUserRegFail2.Text = "pending";
                             lUserRegFail3.Text = "Click on the link sent to your email to validate";
                             lUserRegFail4.Text = "Login Now if your email is already validated";
+                            lUserRegFail1.Visible = lUserRegFail2.Visible = lUserRegFail3.Visible = lUserRegFail4.Visible = true;
                             tbUserName.Text = userSettingsObj.getMyUserName();
                             break;
                         }
