@@ -75,6 +75,28 @@ namespace DalreLor.Tests
             Ui.WaitFor(() => Sql("select LastSync from SC_UserSettings") != firstSync);
         }
 
+        [Fact]
+        public void HelpAndAboutShowAndHide()
+        {
+            form = Ui.StartForm1(firstInstall: true);
+            WebBrowser help = Ui.Field<WebBrowser>(form, "wbHelp");
+            Assert.True(File.Exists(Path.Combine(OutputFolder, "HTML", "help.html")));
+
+            Ui.Run(() => Ui.Field<Button>(form, "btKnowMore").PerformClick());
+            Assert.True(Ui.Run(() => help.Visible));
+            Ui.Run(() => Ui.Field<Button>(form, "btKnowMore").PerformClick());
+            Assert.False(Ui.Run(() => help.Visible));
+
+            Invoke("llAbout_LinkClicked", null);
+            Assert.True(Ui.Run(() => Ui.Field<Panel>(form, "pbAbout").Visible));
+            Ui.WaitFor(() => !Ui.Field<Panel>(form, "pbAbout").Visible, 10);
+        }
+
+        void Invoke(string handler, EventArgs e)
+        {
+            Ui.Run(() => typeof(Form1).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, e }));
+        }
+
         public override void Dispose()
         {
             if (form != null)
