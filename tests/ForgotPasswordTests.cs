@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,7 +13,7 @@ namespace DalreLor.Tests
         {
             Form1 form = Ui.StartForm1(firstInstall: true);
 
-            Ui.Run(() => typeof(Form1).GetMethod("lforgotPassword_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty }));
+            Ui.Handle(form, "lforgotPassword_Click", EventArgs.Empty);
 
             ForgotPassword window = Ui.Run(() => Application.OpenForms.OfType<ForgotPassword>().Single());
             // Mono's WebBrowser has no engine and keeps no Url: the page it is given is requested here

@@ -16,17 +16,6 @@ namespace DalreLor.Tests
 
         Label Label1 { get { return Ui.Field<Label>(form, "label1"); } }
 
-        void LogIn(string userName, string password)
-        {
-            Ui.Run(() =>
-            {
-                Ui.Field<TextBox>(form, "tbUserName").Text = userName;
-                Ui.Field<TextBox>(form, "tbPassword").Text = password;
-                Label1.Text = "";
-                Ui.Field<Button>(form, "btLogin").PerformClick();
-            });
-        }
-
         [Fact]
         public void FirstStartCopiesTheDatabaseAndShowsTheLoginPanel()
         {
@@ -42,14 +31,14 @@ namespace DalreLor.Tests
         {
             form = Ui.StartForm1(firstInstall: true);
 
-            LogIn("", "secret");
+            Ui.LogIn(form, "", "secret");
             Assert.Equal("Please Enter User Name...", Ui.Run(() => Label1.Text));
-            LogIn("asha@example.com", "");
+            Ui.LogIn(form, "asha@example.com", "");
             Assert.Equal("Please Enter Password...", Ui.Run(() => Label1.Text));
-            LogIn("asha@example.com", "wrong");
+            Ui.LogIn(form, "asha@example.com", "wrong");
             Ui.WaitFor(() => Label1.Text == "Invalid User name and Password");
 
-            LogIn("asha@example.com", "secret");
+            Ui.LogIn(form, "asha@example.com", "secret");
             Ui.WaitFor(() => !Ui.Field<Panel>(form, "panel0Login").Visible && Ui.Field<Panel>(form, "ContainerPanel").Controls.OfType<UCMain>().Any());
 
             Assert.Equal("101", Sql("select UserID from SC_UserSettings"));
@@ -64,7 +53,7 @@ namespace DalreLor.Tests
         public void RestartAfterLoginOpensAtHomeAndSyncs()
         {
             form = Ui.StartForm1(firstInstall: true);
-            LogIn("asha@example.com", "secret");
+            Ui.LogIn(form, "asha@example.com", "secret");
             Ui.WaitFor(() => Ui.Field<Panel>(form, "ContainerPanel").Controls.OfType<UCMain>().Any() && !Form1.initialsync.IsBusy);
             string firstSync = Sql("select LastSync from SC_UserSettings");
             Ui.Run(() => form.Close());
@@ -87,14 +76,9 @@ namespace DalreLor.Tests
             Ui.Run(() => Ui.Field<Button>(form, "btKnowMore").PerformClick());
             Assert.False(Ui.Run(() => help.Visible));
 
-            Invoke("llAbout_LinkClicked", null);
+            Ui.Handle(form, "llAbout_LinkClicked", null);
             Assert.True(Ui.Run(() => Ui.Field<Panel>(form, "pbAbout").Visible));
             Ui.WaitFor(() => !Ui.Field<Panel>(form, "pbAbout").Visible, 10);
-        }
-
-        void Invoke(string handler, EventArgs e)
-        {
-            Ui.Run(() => typeof(Form1).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, e }));
         }
 
         public override void Dispose()

@@ -30,16 +30,6 @@ namespace DalreLor.Tests
             });
         }
 
-        void LogIn(string userName, string password)
-        {
-            Ui.Run(() =>
-            {
-                Ui.Field<TextBox>(form, "tbUserName").Text = userName;
-                Ui.Field<TextBox>(form, "tbPassword").Text = password;
-                Ui.Field<Button>(form, "btLogin").PerformClick();
-            });
-        }
-
         string Press(UserNotAuthenticated panel, string button)
         {
             return Ui.Run(() =>
@@ -56,7 +46,7 @@ namespace DalreLor.Tests
             Assert.StartsWith("Registration done", SignUp("devi@example.com", "pw1"));
             Assert.Equal("-1|devi@example.com|Devi|devi@example.com", Sql("select s.UserID || '|' || s.UserName || '|' || p.FirstName || '|' || e.Email from SC_UserSettings s, SC_UserProfile p, SC_UserEmail e where p.UserID = -1 and e.UserID = -1"));
 
-            LogIn("devi@example.com", "pw1");
+            Ui.LogIn(form, "devi@example.com", "pw1");
             Ui.WaitFor(() => Ui.Field<Panel>(form, "ContainerPanel").Controls.OfType<UserNotAuthenticated>().Any());
             UserNotAuthenticated panel = Ui.Run(() => Ui.Field<Panel>(form, "ContainerPanel").Controls.OfType<UserNotAuthenticated>().First());
             Assert.Equal("The validation mail has been sent again to\ndevi@example.com", Press(panel, "btResend"));
@@ -67,7 +57,7 @@ namespace DalreLor.Tests
 
             form = Ui.StartForm1(firstInstall: false);
             Assert.Equal("devi@example.com", Ui.Run(() => Ui.Field<TextBox>(form, "tbUserName").Text));
-            LogIn("devi@example.com", "pw1");
+            Ui.LogIn(form, "devi@example.com", "pw1");
             Ui.WaitFor(() => Ui.Field<Panel>(form, "ContainerPanel").Controls.OfType<UCMain>().Any() && !Form1.initialsync.IsBusy);
             Assert.Equal("104|Devi|0", Sql("select s.UserID || '|' || p.FirstName || '|' || (select count(*) from SC_UserProfile where UserID = -1) from SC_UserSettings s, SC_UserProfile p where p.UserID = s.UserID"));
         }

@@ -20,7 +20,7 @@ namespace DalreLor.Tests
             syncAll.AddedLength = 0;
         }
 
-        static string Server(Func<global::DalreLor.DalreLor.CyviVioClient, XmlNode> call)
+        static string ServiceReply(Func<global::DalreLor.DalreLor.CyviVioClient, XmlNode> call)
         {
             return call(new global::DalreLor.DalreLor.CyviVioClient()).OuterXml;
         }
@@ -58,8 +58,8 @@ namespace DalreLor.Tests
             sync.syncManual();
 
             Assert.Equal("0|0|0|0", Sql("select (select count(*) from SC_UserProfile where UserID = 102) || '|' || (select count(*) from SC_Introduce) || '|' || (select count(*) from SC_ForwardCard) || '|' || (select count(*) from SC_ReqToUpdate)"));
-            Assert.DoesNotContain("<UserID>102</UserID>", Server(s => s.ContactsToSync(101, "dev1", "")));
-            Assert.Contains("<UserID>102</UserID>", Server(s => s.ContactsDeletedToSync(101, "dev1", "")));
+            Assert.DoesNotContain("<UserID>102</UserID>", ServiceReply(s => s.ContactsToSync(101, "dev1", "")));
+            Assert.Contains("<UserID>102</UserID>", ServiceReply(s => s.ContactsDeletedToSync(101, "dev1", "")));
             string mail = ServerLog.ToString();
             Assert.Contains("mail to ben@example.com: Asha Rao introduces you to Chitra Iyer", mail);
             Assert.Contains("mail to friend@example.com: Asha Rao forwards you a card", mail);
@@ -87,7 +87,7 @@ namespace DalreLor.Tests
             sync.syncManual();
 
             Assert.Equal("0|Malati", Sql("select IsUpdated || '|' || (select group_concat(FirstName) from SC_UserProfile where IsLocalStore = 1) from SC_UserProfile where ProfileID = " + second));
-            string server = Server(s => s.LocalStoreToSync(101, "dev1", ""));
+            string server = ServiceReply(s => s.LocalStoreToSync(101, "dev1", ""));
             Assert.Contains("<FirstName>Malati</FirstName>", server);
             Assert.DoesNotContain("Ravi", server);
             Assert.Contains("mail to friend@example.com: Asha Rao forwards you a card\n    Mala Local", ServerLog.ToString());
@@ -97,7 +97,7 @@ namespace DalreLor.Tests
         public void AnUnsentAnswerStaysQueued()
         {
             new Inbox().updateInboxItem(1, 3);
-            base.Server.Stop();
+            Server.Stop();
 
             Assert.ThrowsAny<Exception>(() => sync.syncManual());
 

@@ -49,6 +49,28 @@ namespace DalreLor.Tests
         }
 
         /// <summary>
+        /// Types the user name and password into Form1's login panel and presses Login.
+        /// </summary>
+        public static void LogIn(Form1 form, string userName, string password)
+        {
+            Run(() =>
+            {
+                Field<TextBox>(form, "tbUserName").Text = userName;
+                Field<TextBox>(form, "tbPassword").Text = password;
+                Field<Label>(form, "label1").Text = "";
+                Field<Button>(form, "btLogin").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Calls one of Form1's event handlers, as its control would.
+        /// </summary>
+        public static void Handle(Form1 form, string handler, EventArgs e)
+        {
+            Run(() => typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, e }));
+        }
+
+        /// <summary>
         /// Waits on the window thread until the condition holds, failing after the timeout.
         /// </summary>
         public static void WaitFor(Func<bool> condition, int seconds = 30)
