@@ -162,7 +162,7 @@ namespace DalreLor
                 {
                     if (!fiCheckFileUsage.Exists)
                     {
-                        fiCheckFileUsage.Create();
+                        fiCheckFileUsage.Create().Close();
                         fiDBInAppDataPackage.CopyTo(Stid_appDir);
                     }
                 }
@@ -170,7 +170,7 @@ namespace DalreLor
                 {
                     if (!fiCheckFileUsage.Exists)
                     {
-                        fiCheckFileUsage.Create();
+                        fiCheckFileUsage.Create().Close();
                         fiDBInAppDataPackage.CopyTo(Stid_appDir, true);
                     }
                 }
@@ -280,13 +280,13 @@ namespace DalreLor
 
                                 if (this_Version.CompareTo(i_latestVersion) > 0)
                                 {
-                                    wbSendUserInfo.Navigate(new Uri("http://vendorsite.example/dotnet/savtxt.php?Email=" + userEmailsObj.getMyEmail() + "&version=" + version + "&uid=" + settingsObj.getMyUserID()));
+                                    wbSendUserInfo.Navigate(new Uri("http://vendorsite.example/dotnet/savtxt.php?Email=" + Uri.EscapeDataString(userEmailsObj.getMyEmail()) + "&version=" + version + "&uid=" + settingsObj.getMyUserID()));
                                     settingsObj.setVersion(version);
                                 }
                             }
                             catch (Exception e7654)
                             {
-                                wbSendUserInfo.Navigate(new Uri("http://vendorsite.example/dotnet/savtxt.php?Email=" + userEmailsObj.getMyEmail() + "&version=" + version + "&uid=" + settingsObj.getMyUserID()));
+                                wbSendUserInfo.Navigate(new Uri("http://vendorsite.example/dotnet/savtxt.php?Email=" + Uri.EscapeDataString(userEmailsObj.getMyEmail()) + "&version=" + version + "&uid=" + settingsObj.getMyUserID()));
                                 settingsObj.setVersion(version);
                             }
                             #endregion
@@ -1095,7 +1095,7 @@ namespace DalreLor
             syncall.synccheckforsync();
 
             syncall.getchecksync();
-            double increment_amount = 30.0 / (double)syncall.tosync;
+            double increment_amount = syncall.tosync == 0 ? 0 : 30.0 / (double)syncall.tosync;
 
             int cur_progress = 0;
 
@@ -1551,6 +1551,10 @@ namespace DalreLor
             }
             catch
             {
+            }
+            finally
+            {
+                p.Dispose();
             }
             return nRet;
         }

@@ -139,7 +139,7 @@ namespace DalreLor
             String sqlstr = "Update SC_Inbox Set ExReqID =" + inbox.ExReqID + ",UserID=" + inbox.UserID +
                             ",Name='" + inbox.Name.Replace("'", "''") + "', Designation='" + inbox.Designation.Replace("'", "''") +
                             "', Organization = '" + inbox.Organisation.Replace("'", "''") + "', Address='" + inbox.Address.Replace("'", "''") + "', Email='"+
-                            inbox.Email.Replace("'","''")+"',Phone='"+inbox.PhNo.Replace("'","''")+"',Mobile='"+inbox.Mobile.Replace("'","''")+"', Status=" +
+                            inbox.Email.Replace("'","''")+"',Phone='"+inbox.PhNo.Replace("'","''")+"',Mobile='"+inbox.Mobile.Replace("'","''")+"',FaxNo='"+inbox.FaxNo.Replace("'","''")+"', Status=" +
                             inbox.Status + ", City='" + inbox.City.Replace("'", "''") + "', State='" + inbox.State.Replace("'", "''") +
                             "', Country='" + inbox.Country.Replace("'","''")+"',Pin='"+ inbox.Pin.Replace("'","''") + "' Where ExReqID= " + inbox.ExReqID;
             litecon = dbconn.DBConnection();

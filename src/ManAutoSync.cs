@@ -53,6 +53,13 @@ namespace DalreLor
                     inboxObj.deleteInboxItem(int.Parse(dsUpdatedInbox.Tables[0].Rows[i]["ExReqID"].ToString()));
                 }
 
+                for (int i = 0; i < dsUpdatedOutbox.Tables[0].Rows.Count; i++)
+                {
+                    // New, cancelled or re-sent requests; the local rows for that e-mail are
+                    // removed once the request is sent, as storeOutbox does.
+                    synctrans.sendOutbox(dsUpdatedOutbox.Tables[0].Rows[i]["SendToEmail"].ToString(), int.Parse(dsUpdatedOutbox.Tables[0].Rows[i]["ExReqID"].ToString()), int.Parse(dsUpdatedOutbox.Tables[0].Rows[i]["ReqStatus"].ToString()), dsUpdatedOutbox.Tables[0].Rows[i]["Message"].ToString());
+                    outboxObj.deleteOutboxItembyEmail(dsUpdatedOutbox.Tables[0].Rows[i]["SendToEmail"].ToString());
+                }
 
                 for (int i = 0; i < dsDeletedConts.Tables[0].Rows.Count; i++)
                 {
@@ -151,6 +158,10 @@ namespace DalreLor
             }
             catch
             {
+            }
+            finally
+            {
+                myPing.Dispose();
             }
             return pingable;
         }

@@ -143,11 +143,11 @@ namespace DalreLor
             litecon.Close();
             ds = new DataSet();
             liteadpt.Fill(ds);
-            return ds.Tables[0].Rows[0][0].ToString();
+            return ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0][0].ToString() : "";
         }
         public bool checkIfPrimary(string EMAIL)
         {
-            String sqlstr = "select EID,Email,IsPrimary from SC_UserEmail where Email Like @email";
+            String sqlstr = "select EID,Email,IsPrimary from SC_UserEmail where Email = @email COLLATE NOCASE";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sqlstr, litecon);

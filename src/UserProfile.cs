@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.Data;
+using System.Globalization;
 
 
 namespace DalreLor
@@ -514,8 +515,8 @@ namespace DalreLor
                         +profile.StateID+", CountryID="+profile.CountryID+", Pin='"+profile.pin.Replace("'","''") +"',PhoneNo='"+profile.PhNo.Replace("'","''") 
                         +"', FaxNo='"+profile.Fax.Replace("'","''") +"', MobileNo='"+profile.Mobile.Replace("'","''")
                         +"', OrganizationUrl = '"+profile.URL.Replace("'","''") +"', OtherState = '"+profile.OtherState.Replace("'","''")
-                        +"', LastUpdate = '"+SqlText(profile.LastUpdate) + "', EID="+profile.EID+", Latitude="+ profile.Lattitude +", Longitude="
-                        + profile.Longitude + ", UserLogo =@image, IsActive = 1, LocalID = 0,IsLocalStore = 0  Where UserID= "
+                        +"', LastUpdate = '"+SqlText(profile.LastUpdate) + "', EID="+profile.EID+", Latitude="+ profile.Lattitude.ToString(CultureInfo.InvariantCulture) +", Longitude="
+                        + profile.Longitude.ToString(CultureInfo.InvariantCulture) + ", UserLogo =@image, IsActive = 1, LocalID = 0,IsLocalStore = 0  Where UserID= "
                         + profile.UserID;
             litecon = dbconn.DBConnection();
             litecon.Open();
@@ -566,8 +567,8 @@ namespace DalreLor
                 + ",'" + profile.fname.Replace("'","''") + "','" + profile.mname.Replace("'","''") + "','" + profile.lname.Replace("'","''") + "','" + profile.sex.Replace("'","''") + "','" 
                 + profile.designation.Replace("'","''") + "','" + profile.organisation.Replace("'","''") + "','" + profile.address1.Replace("'","''") + "','" + profile.address2.Replace("'","''") + "','" 
                 + profile.address3.Replace("'","''") + "','" + profile.city.Replace("'","''") + "'," + profile.stateid + "," + profile.countryid + ",'" + profile.pin.Replace("'","''") + "','" 
-                + profile.phno.Replace("'","''") + "','" + profile.fax.Replace("'","''") + "','" + profile.std.Replace("'","''") + "'," + profile.eid + ",'" + profile.latti + "','" 
-                + profile.longi + "','" + profile.url.Replace("'","''") + "','" + SqlText(profile.ostate) + "',@image,'" + SqlText(profile.LastUpdate) + "','" + profile.Mobile.Replace("'","''") + "' , 1, 0, 0)";
+                + profile.phno.Replace("'","''") + "','" + profile.fax.Replace("'","''") + "','" + profile.std.Replace("'","''") + "'," + profile.eid + ",'" + profile.latti.ToString(CultureInfo.InvariantCulture) + "','" 
+                + profile.longi.ToString(CultureInfo.InvariantCulture) + "','" + profile.url.Replace("'","''") + "','" + SqlText(profile.ostate) + "',@image,'" + SqlText(profile.LastUpdate) + "','" + profile.Mobile.Replace("'","''") + "' , 1, 0, 0)";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sql, litecon);
@@ -587,8 +588,8 @@ namespace DalreLor
             "Longitude, OrganizationUrl, OtherState, MobileNo) Values (" + profile.userid + ",'" + profile.fname.Replace("'", "''") + "','" + profile.mname.Replace("'", "''") + "','" + profile.lname.Replace("'", "''") + "','"
             + profile.sex.Replace("'", "''") + "','" + profile.designation.Replace("'", "''") + "','" + profile.organisation.Replace("'", "''") + "','" + profile.address1.Replace("'", "''") + "','" + profile.address2.Replace("'", "''") + "','"
             + profile.address3.Replace("'", "''") + "','" + profile.city.Replace("'", "''") + "'," + profile.stateid + "," + profile.countryid + ",'" + profile.pin.Replace("'", "''") + "','"
-            + profile.phno.Replace("'", "''") + "','" + profile.fax.Replace("'", "''") + "','" + profile.std.Replace("'", "''") + "'," + profile.eid + ",'" + profile.latti + "','"
-            + profile.longi + "','" + profile.url.Replace("'", "''") + "','" + SqlText(profile.ostate) + "','" + profile.Mobile.Replace("'", "''") + "')";
+            + profile.phno.Replace("'", "''") + "','" + profile.fax.Replace("'", "''") + "','" + profile.std.Replace("'", "''") + "'," + profile.eid + ",'" + profile.latti.ToString(CultureInfo.InvariantCulture) + "','"
+            + profile.longi.ToString(CultureInfo.InvariantCulture) + "','" + profile.url.Replace("'", "''") + "','" + SqlText(profile.ostate) + "','" + profile.Mobile.Replace("'", "''") + "')";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sql, litecon);            
@@ -603,7 +604,7 @@ namespace DalreLor
             "', Sex = '" + SqlText(profile.Sex) + "', Designation = '" + SqlText(profile.Designation) + "', Organization = '" + SqlText(profile.Organisation) + "', UserAddress1 = '" + SqlText(profile.Address1) +
             "', UserAddress2 = '" + SqlText(profile.Address2) + "', UserAddress3 = '" + SqlText(profile.Address3) + "', City = '" + SqlText(profile.City) + "', StateID = " + profile.StateID + ", CountryID = "
             + profile.CountryID + ", Pin = '" + SqlText(profile.Pin) + "', PhoneNo = '" + SqlText(profile.PhNo) + "', FaxNo = '" + SqlText(profile.Fax) + "', Std = '" + SqlText(profile.Stdcode) + "', EID = " + profile.EID +
-            ", Latitude = " + profile.Lattitude + ", Longitude = " + profile.Longitude + ", OrganizationUrl = '" + SqlText(profile.URL) + "', OtherState = '" + SqlText(profile.OtherState)
+            ", Latitude = " + profile.Lattitude.ToString(CultureInfo.InvariantCulture) + ", Longitude = " + profile.Longitude.ToString(CultureInfo.InvariantCulture) + ", OrganizationUrl = '" + SqlText(profile.URL) + "', OtherState = '" + SqlText(profile.OtherState)
             + "', MobileNo = '" + SqlText(profile.Mobile) + "' Where ProfileID = 1";
             litecon = dbconn.DBConnection();
             litecon.Open();
@@ -733,6 +734,7 @@ namespace DalreLor
             liteadpt = new SQLiteDataAdapter(litecmd);
             ds = new DataSet();
             liteadpt.Fill(ds);
+            litecon.Close();
             // Reads column 0 by position, so this depends on UserID staying the only selected
             // column.
             int userid = Int32.Parse(ds.Tables[0].Rows[0][0].ToString());
@@ -784,7 +786,7 @@ namespace DalreLor
         {
             string sql = "Select FirstName,MiddleName,LastName,Sex,Designation,Organization,"+
                          "UserAddress1,UserAddress2,UserAddress3,City,StateID,CountryID,Pin,PhoneNo,FaxNo,MobileNo,"+
-                         "Email,Lattitude,Longitude,OrganizationUrl,UserLogo,UserId,Std,LastUpdate,OtherState from SC_UserProfile where LocalId="+LocalID+" and IsLocalStore = 1";
+                         "Email,Latitude,Longitude,OrganizationUrl,UserLogo,UserId,Std,LastUpdate,OtherState from SC_UserProfile where LocalId="+LocalID+" and IsLocalStore = 1";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sql, litecon);
@@ -828,7 +830,7 @@ namespace DalreLor
         {
           string sql = "Select FirstName,MiddleName,LastName,Sex,Designation,Organization,"+
                        "UserAddress1,UserAddress2,UserAddress3,City,StateID,CountryID,Pin,PhoneNo,FaxNo,MobileNo,"+
-            "Email,Lattitude,Longitude,OrganizationUrl,LocalID from SC_UserProfile where IsActive=1 and IsLocalStore = 1 Order By FirstName asc";
+            "Email,Latitude,Longitude,OrganizationUrl,LocalID from SC_UserProfile where IsActive=1 and IsLocalStore = 1 Order By FirstName asc";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sql, litecon);
@@ -915,7 +917,7 @@ namespace DalreLor
         /// </summary>
         public string insertLocalStoreProfilefromOutlook(UserProfile profile)
         {
-            string sql = "insert into SC_UserProfile (LocalID,UserID,FirstName,LastName,Organization,PhoneNo,Email,lastupdate,MobileNo,IsLocalStore, StateID, CountryID, Sex, Designation, UserAddress1, UserAddress2, Pin, Fax, URL, City) Values (" + profile.LocalID + ", 0 ,'"
+            string sql = "insert into SC_UserProfile (LocalID,UserID,FirstName,LastName,Organization,PhoneNo,Email,lastupdate,MobileNo,IsLocalStore, StateID, CountryID, Sex, Designation, UserAddress1, UserAddress2, Pin, FaxNo, OrganizationUrl, City) Values (" + profile.LocalID + ", 0 ,'"
                  + profile.FName.Replace("'", "''") + "','" + "".Replace("'", "''") + "','" + profile.Organisation.Replace("'", "''")
                  + "','" + profile.PhNo.Replace("'", "''") + "','" + SqlText(profile.Email) + "','" + profile.LastUpdate.Replace("'", "''") + "','" + profile.Mobile.Replace("'", "''")
                  + "', 1, 0, 0 ,'" + "".Replace("'", "''") 
@@ -964,8 +966,8 @@ namespace DalreLor
                 + ",0," + "'" + profile.FName.Replace("'", "''") + "','" + profile.MName.Replace("'", "''") + "','" + profile.LName.Replace("'", "''") + "','" + profile.Sex.Replace("'", "''") + "','"
                 + profile.Designation.Replace("'", "''") + "','" + profile.Organisation.Replace("'", "''") + "','" + profile.Address1.Replace("'", "''") + "','" + profile.Address2.Replace("'", "''") + "','"
                 + profile.Address3.Replace("'", "''") + "','" + profile.City.Replace("'", "''") + "'," + profile.StateID + "," + profile.CountryID + ",'" + profile.Pin.Replace("'", "''") + "','"
-                + profile.PhNo.Replace("'", "''") + "','" + profile.Fax.Replace("'", "''") + "','" + profile.Stdcode.Replace("'", "''") + "','" + SqlText(profile.Email) + "','" + profile.Lattitude + "','"
-                + profile.Longitude + "','" + profile.URL.Replace("'", "''") + "','" + profile.OtherState.Replace("'", "''") + "','" + profile.LastUpdate.Replace("'", "''") + "','" + profile.Mobile.Replace("'", "''") + "', 1)";
+                + profile.PhNo.Replace("'", "''") + "','" + profile.Fax.Replace("'", "''") + "','" + profile.Stdcode.Replace("'", "''") + "','" + SqlText(profile.Email) + "','" + profile.Lattitude.ToString(CultureInfo.InvariantCulture) + "','"
+                + profile.Longitude.ToString(CultureInfo.InvariantCulture) + "','" + profile.URL.Replace("'", "''") + "','" + profile.OtherState.Replace("'", "''") + "','" + profile.LastUpdate.Replace("'", "''") + "','" + profile.Mobile.Replace("'", "''") + "', 1)";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sql, litecon);

@@ -3,7 +3,7 @@
 CREATE TABLE SC_UserSettings (UserID INTEGER, UserName TEXT, DeviceID TEXT, Password TEXT, LastSync TEXT DEFAULT '', UpdateDate TEXT, IsUpdated INTEGER DEFAULT 0, UpdateInterval INTEGER DEFAULT 10);
 CREATE TABLE SC_UserProfile (ProfileID INTEGER PRIMARY KEY AUTOINCREMENT, UserID INTEGER, FirstName TEXT, MiddleName TEXT, LastName TEXT, Sex TEXT, Designation TEXT, Organization TEXT,
   UserAddress1 TEXT, UserAddress2 TEXT, UserAddress3 TEXT, City TEXT, StateID INTEGER, CountryID INTEGER, Pin TEXT, PhoneNo TEXT, FaxNo TEXT, MobileNo TEXT, Std TEXT, EID INTEGER,
-  Latitude REAL, Longitude REAL, Lattitude REAL, OrganizationUrl TEXT, UserLogo BLOB, LastUpdate TEXT, OtherState TEXT, Email TEXT, Fax TEXT, URL TEXT,
+  Latitude REAL, Longitude REAL, OrganizationUrl TEXT, UserLogo BLOB, LastUpdate TEXT, OtherState TEXT, Email TEXT,
   LocalID INTEGER DEFAULT 0, IsLocalStore INTEGER DEFAULT 0, IsActive INTEGER DEFAULT 1, IsUpdated INTEGER DEFAULT 0);
 CREATE TABLE SC_UserEmail (EID INTEGER, UserID INTEGER, Email TEXT, IsPrimary INTEGER, IsActive INTEGER DEFAULT 1);
 CREATE TABLE SC_Inbox (ExReqID INTEGER, UserID INTEGER, Name TEXT, Designation TEXT, Organization TEXT, Address TEXT, City TEXT, State TEXT, Country TEXT, Pin TEXT,

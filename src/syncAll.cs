@@ -93,8 +93,8 @@ namespace DalreLor
             synccheckforsync();
             getchecksync();
 
-            // Every download runs before any store step, and each download resets noconnection, so
-            // after this block the flag only reflects the last download, syncCountries.
+            // Every download runs before any store step; noconnection is cleared only by the check
+            // above, so a failed check or download leaves it set for the rest of this run.
             syncProfiles();
             syncEmails();
             syncDeletedProfiles();
@@ -115,8 +115,8 @@ namespace DalreLor
             storeCountries();
             storeStates();
 
-            // Runs only when noconnection is false, which here means the last download succeeded;
-            // the stored sync date comes from the second table of the check reply.
+            // Runs only when noconnection is false, which here means the check and every download
+            // succeeded; the stored sync date comes from the second table of the check reply.
             setuserSettingsSyncDate();
         }
 
@@ -177,9 +177,8 @@ namespace DalreLor
         //to download contacts from webservice as xml
         public void syncProfiles()
         {
-            // Each download clears noconnection before trying, so a failure in an earlier download
-            // is overwritten by a later success.
-            noconnection = false;
+            // Only synccheckforsync clears noconnection, so a failure in an earlier download is not
+            // overwritten by a later success.
             try
             {
                 nodeContacts = servObj1.ContactsToSync(userid, deviceid, lastsync);
@@ -197,7 +196,6 @@ namespace DalreLor
         //to download countries from webservice as xml
         public void syncCountries()
         {
-            noconnection = false;
             try
             {
                 nodeCountries = servObj1.CountriesToSync(userid, deviceid, lastsync);
@@ -212,7 +210,6 @@ namespace DalreLor
         //to download email info from webservice as xml
         public void syncEmails()
         {
-            noconnection = false;
             try
             {
                 nodeEmails = servObj1.EmailsToSync(userid, deviceid, lastsync);
@@ -227,7 +224,6 @@ namespace DalreLor
         //to download deleted profiles from webservice as xml
         public void syncDeletedProfiles()
         {
-            noconnection = false;
             try
             {
                 nodeDeletedProfiles = servObj1.ContactsDeletedToSync(userid, deviceid, lastsync);
@@ -242,7 +238,6 @@ namespace DalreLor
          //to download local store contacts from webservice as xml
         public void syncLocalStore()
         {
-            noconnection = false;
             try
             {
                 nodeLocalContacts = servObj1.LocalStoreToSync(userid, deviceid, lastsync);
@@ -257,7 +252,6 @@ namespace DalreLor
          //to download deleted local store contacts from webservice as xml
         public void syncLocalStoreDeleted()
         {
-            noconnection = false;
             try
             {
                 nodeLocalContactsDeleted = servObj1.LocalStoreContactsDeletedToSync(userid, deviceid, lastsync);
@@ -272,7 +266,6 @@ namespace DalreLor
         //to download inbox contacts from webservice as xml
         public void syncInbox()
         {
-            noconnection = false;
             try
             {
                 nodeInbox = servObj1.InboxToSync(userid, deviceid, lastsync);
@@ -287,7 +280,6 @@ namespace DalreLor
         //to download outbox contacts from webservice as xml
         public void syncOutbox()
         {
-            noconnection = false;
             try
             {
                 nodeOutbox = servObj1.OutboxToSync(userid, deviceid, lastsync);
@@ -302,7 +294,6 @@ namespace DalreLor
         //to download states from webservice as xml
         public void syncStates()
         {
-            noconnection = false;
             try
             {
                 nodeStates = servObj1.StatesToSync(userid, deviceid, lastsync);
@@ -843,8 +834,7 @@ namespace DalreLor
             // the scan breaks on the first local row matching either the request ID or the
             // recipient e-mail.
             alreadypresent = false;//either of two is set true
-            // issamereceiver and receiverdone are not reset after each row, so once set they carry
-            // into later rows of the same batch.
+            // issamereceiver and receiverdone are reset after each row, like alreadypresent.
             bool issamereceiver = false;
             bool receiverdone = false;
             Outbox objOutbox = new Outbox();
@@ -949,6 +939,8 @@ namespace DalreLor
                             break;
                         }
                         alreadypresent = false;
+                        issamereceiver = false;
+                        receiverdone = false;
                     }
                 }
 

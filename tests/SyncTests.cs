@@ -54,10 +54,12 @@ namespace DalreLor.Tests
             new ForwardCard().setForwardCardTableItem(102, "friend@example.com");
             new RequestToUpdate().setReqToUpdateTableItem(102, "please update");
             new RequestToUpdate().setReqToUpdateTableItem(102, "again");
+            new Outbox().setOutboxItem("chitra@example.com", "let us swap cards");
 
             sync.syncManual();
 
-            Assert.Equal("0|0|0|0", Sql("select (select count(*) from SC_UserProfile where UserID = 102) || '|' || (select count(*) from SC_Introduce) || '|' || (select count(*) from SC_ForwardCard) || '|' || (select count(*) from SC_ReqToUpdate)"));
+            Assert.Equal("0|0|0|0|0", Sql("select (select count(*) from SC_UserProfile where UserID = 102) || '|' || (select count(*) from SC_Introduce) || '|' || (select count(*) from SC_ForwardCard) || '|' || (select count(*) from SC_ReqToUpdate) || '|' || (select count(*) from SC_Outbox)"));
+            Assert.Contains("<SendToEmail>chitra@example.com</SendToEmail>", ServiceReply(s => s.OutboxToSync(101, "dev1", "")));
             Assert.DoesNotContain("<UserID>102</UserID>", ServiceReply(s => s.ContactsToSync(101, "dev1", "")));
             Assert.Contains("<UserID>102</UserID>", ServiceReply(s => s.ContactsDeletedToSync(101, "dev1", "")));
             string mail = ServerLog.ToString();
@@ -65,6 +67,45 @@ namespace DalreLor.Tests
             Assert.Contains("mail to friend@example.com: Asha Rao forwards you a card", mail);
             Assert.Contains("mail to ben@example.com: Asha Rao asks you to update your card\n    please update", mail);
             Assert.Contains("update your card\n    again", mail);
+            Assert.Contains("mail to chitra@example.com: DalreLor exchange request\n    let us swap cards", mail);
+        }
+
+        [Fact]
+        public void PulledOutboxGivesTheNewIdToTheQueuedRowAndAddsTheOthers()
+        {
+            Outbox outbox = new Outbox();
+            outbox.setOutboxItem("chitra@example.com", "hello");
+            outbox.setOutboxItem("ben@example.com", "hello");
+            sync.syncManual();
+            outbox.setOutboxItem("chitra@example.com", "hello again");
+
+            new syncAll { userid = 101, deviceid = "dev1", lastsync = "" }.getOutboxTable();
+
+            Assert.Equal("2 chitra@example.com,3 ben@example.com", Sql("select group_concat(ExReqID || ' ' || SendToEmail) from (select * from SC_Outbox order by Rid)"));
+        }
+
+        [Fact]
+        public void AFullPullRewritesAPendingRequestAndAFailedDownloadKeepsTheSyncDate()
+        {
+            Sql("update SC_Inbox set FaxNo = 'old'");
+            Sql("update SC_UserSettings set LastSync = ''");
+            new syncAll().getAllTable();
+            Assert.Equal("6660101", Sql("select FaxNo from SC_Inbox where ExReqID = 1"));
+
+            string lastSync = Sql("select LastSync from SC_UserSettings");
+            Server.Failing.Add("ContactsToSync");
+            new syncAll().getAllTable();
+            Assert.Equal(lastSync, Sql("select LastSync from SC_UserSettings"));
+        }
+
+        [Fact]
+        public void ImportedCardKeepsItsFaxAndUrlAndIsListed()
+        {
+            profiles.insertLocalStoreProfilefromOutlook(new UserProfile { LocalID = 0, FName = "Ravi", Organisation = "Shop", PhNo = "", Email = "ravi@shop.example", LastUpdate = "", Mobile = "",
+                Designation = "", Address1 = "", Address2 = "", Pin = "", Fax = "555", URL = "shop.example", City = "" });
+
+            Assert.Equal("555|shop.example", Sql("select FaxNo || '|' || OrganizationUrl from SC_UserProfile where FirstName = 'Ravi'"));
+            Assert.Equal("Ravi", profiles.getMyLocalStoreContacts().Tables[0].Rows[0]["FirstName"]);
         }
 
         [Fact]

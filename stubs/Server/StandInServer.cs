@@ -152,8 +152,13 @@ namespace StandIn
             return new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body));
         }
 
+        // web methods that answer with a fault, as a service does when a call fails on its side
+        public readonly HashSet<string> Failing = new HashSet<string>();
+
         object Invoke(string method, Dictionary<string, string> a)
         {
+            if (Failing.Contains(method))
+                throw new InvalidOperationException(method + " failed");
             int uid = a.ContainsKey("UserID") ? int.Parse(a["UserID"]) : 0;
             DateTime since = a.ContainsKey("LastSyncDate") && a["LastSyncDate"] != "" ? DateTime.Parse(a["LastSyncDate"], null, System.Globalization.DateTimeStyles.RoundtripKind) : DateTime.MinValue;
             switch (method)
@@ -198,7 +203,10 @@ namespace StandIn
                         Exchange(answered.From, answered.To, answered.Changed);
                     return 1;
                 case "Client_OutboxResponse":
-                    Request sent = requests.First(r => r.ExReqID == int.Parse(a["ExReqID"]) && r.From == uid);
+                    // ExReqID 0 is a request the client made offline: it becomes a new request to that e-mail's user
+                    Request sent = requests.FirstOrDefault(r => r.ExReqID == int.Parse(a["ExReqID"]) && r.From == uid);
+                    if (sent == null)
+                        requests.Add(sent = new Request { ExReqID = requests.Count + 1, From = uid, To = FindUser(a["SendToEmail"]).UserID, Sent = Stamp() });
                     sent.Status = int.Parse(a["Response"]);
                     sent.Changed = Stamp();
                     Mail(a["SendToEmail"], "DalreLor exchange request", a["Message"]);
