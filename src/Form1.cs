@@ -1375,7 +1375,7 @@ namespace DalreLor
                 string informations = "";
                 try
                 {
-                    string url1 = " http://vendorsite.example/dotnet/dotNETVersionInfo.xml";
+                    string url1 = " https://vendorsite.example/dotnet/dotNETVersionInfo.xml";
                     XmlTextReader textReader = new XmlTextReader(url1);
                     textReader.DtdProcessing = DtdProcessing.Ignore;
                     textReader.MoveToContent();

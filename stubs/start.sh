@@ -7,6 +7,7 @@ root="$(cd "$(dirname "$0")/.." && pwd)"
 dotnet build "$root/src" -v q -nologo
 dotnet build "$root/stubs/Server" -v q -nologo
 grep -q "www.contact-exchange.example" /etc/hosts || echo "127.0.0.1 www.contact-exchange.example vendorsite.example www.vendorsite.example www.m.yahoo.com" >> /etc/hosts
+bash "$root/stubs/Server/standin-cert.sh"
 if ! pgrep -f "StandIn.exe" > /dev/null; then
   mono "$root/stubs/Server/bin/Debug/net48/StandIn.exe" "$root/stubs/Server" >> "${STANDIN_LOG:-/tmp/dalrelor-standin.log}" 2>&1 &
   sleep 1

@@ -62,6 +62,7 @@ namespace DalreLor.Tests
 
             Assert.True(Ui.Run(() => !Ui.Field<Panel>(form, "panel0Login").Visible && Ui.Field<Panel>(form, "ContainerPanel").Controls.OfType<UCMain>().Any()));
             Ui.WaitFor(() => Sql("select LastSync from SC_UserSettings") != firstSync);
+            Ui.WaitFor(() => ServerLog.ToString().Contains("version file sent over https"));
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -38,13 +39,16 @@ namespace StandIn
         readonly List<Place> states = new List<Place>();
         readonly string siteFolder;
         readonly TextWriter log;
-        readonly HttpListener listener = new HttpListener();
+        readonly HttpListener listener;
         DateTime lastStamp = DateTime.MinValue;
 
         public StandInServer(string siteFolder, TextWriter log)
         {
             this.siteFolder = siteFolder;
             this.log = log;
+            // with the certificate that standin-cert.sh makes, the vendor's site answers on https too
+            string certificate = Path.Combine(siteFolder, "standin.pfx");
+            listener = File.Exists(certificate) ? Mono.Security.Interface.MonoTlsProviderFactory.CreateHttpListener(new X509Certificate2(certificate, ""), null, null) : new HttpListener();
             XElement seed = XElement.Load(Path.Combine(siteFolder, "seed.xml"));
             DateTime stamp = Stamp();
             foreach (XElement c in seed.Elements("Country"))
@@ -67,6 +71,8 @@ namespace StandIn
         public void Start(string prefix)
         {
             listener.Prefixes.Add(prefix);
+            if (File.Exists(Path.Combine(siteFolder, "standin.pfx")))
+                listener.Prefixes.Add("https://*:443/");
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }
@@ -124,6 +130,7 @@ namespace StandIn
             {
                 case "/dotnet/dotnetversioninfo.xml":
                     contentType = "text/xml; charset=utf-8";
+                    log.WriteLine("version file sent over " + request.Url.Scheme);
                     return File.ReadAllText(Path.Combine(siteFolder, "dotNETVersionInfo.xml"));
                 case "/validate":
                     User user = users.FirstOrDefault(u => u.UserID.ToString() == request.QueryString["uid"] && u.Key == request.QueryString["key"]);
