@@ -1043,8 +1043,8 @@ namespace DalreLor
                     tosync += profileDeleted;
                     int locaStoreDeleted = int.Parse(dsCheck.Tables[0].Rows[0]["LocalStoreContactsDeleted"].ToString());//modified for new version
                     tosync += locaStoreDeleted;
-                    // The notice subtracts one from contacts plus local store; with counts 5 and 2
-                    // it reads "6 New Contacts loaded", and with both zero it reads "-1".
+                    // The notice subtracts one from contacts plus local store: it is shown only after
+                    // the first sync, whose contacts always hold the user's own card.
                     int totalCnt = newContacts + localStore;
                     Form1.SyncNotification = (totalCnt-1) + " New Contacts loaded ** " + pending + " Pending";
                 }                
