@@ -48,7 +48,13 @@ namespace StandIn
             this.log = log;
             // with the certificate that standin-cert.sh makes, the vendor's site answers on https too
             string certificate = Path.Combine(siteFolder, "standin.pfx");
-            listener = File.Exists(certificate) ? Mono.Security.Interface.MonoTlsProviderFactory.CreateHttpListener(new X509Certificate2(certificate, ""), null, null) : new HttpListener();
+            if (File.Exists(certificate))
+            {
+                listener = Mono.Security.Interface.MonoTlsProviderFactory.CreateHttpListener(new X509Certificate2(certificate, ""), null, null);
+                listener.Prefixes.Add("https://*:443/");
+            }
+            else
+                listener = new HttpListener();
             XElement seed = XElement.Load(Path.Combine(siteFolder, "seed.xml"));
             DateTime stamp = Stamp();
             foreach (XElement c in seed.Elements("Country"))
@@ -71,8 +77,6 @@ namespace StandIn
         public void Start(string prefix)
         {
             listener.Prefixes.Add(prefix);
-            if (File.Exists(Path.Combine(siteFolder, "standin.pfx")))
-                listener.Prefixes.Add("https://*:443/");
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }
