@@ -336,7 +336,7 @@ namespace DalreLor
                         string volumeSerial = mo2["VolumeSerialNumber"].ToString();
 
                         deviceid = cpuInfo.Trim() + volumeSerial.Trim();
-                        String m_Address = GetCPUId();
+                        String m_Address = GetMacAddress();
                         string m_FinalAddress = m_Address.Replace(":", "");
 
                         deviceid += m_FinalAddress;
@@ -727,7 +727,7 @@ namespace DalreLor
             }
         }
 
-        public String GetCPUId()
+        public String GetMacAddress()
         {
             ManagementObjectSearcher mos = null;
             ManagementObjectCollection moc = null;
