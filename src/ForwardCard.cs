@@ -97,7 +97,7 @@ namespace DalreLor
         /// <summary>
         /// 查询转交表项
         /// </summary>
-        public DataSet selIntroduceItems()
+        public DataSet selForwardCardItems()
         {
             string strsql = "select * from SC_ForwardCard";
             this.litecon = dbconn.DBConnection();

@@ -36,7 +36,7 @@ namespace DalreLor
                 dsUpdatedLocalStore = userprofileObj.selOfflineUpdatedLocalStore();
                 dsDeletedLocalStore = userprofileObj.selOfflineLocalStoreDeletedContacts();
                 dsIntroduce = introduceObj.selIntroduceItems();
-                dsForwardCard = forwardcardObj.selIntroduceItems();
+                dsForwardCard = forwardcardObj.selForwardCardItems();
                 dsRequestToUpdate = requesttoupdateObj.selReqToUpdateItems();
                 dsusersettngs = usersettingsObj.getUserSettings();
 
