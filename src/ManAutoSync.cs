@@ -103,31 +103,31 @@ namespace DalreLor
                 // The first column is the profile id. Column position, not name, is relied on here.
                 for (int i = 0; i < dsAddedLocalStore.Tables[0].Rows.Count; i++)
                 {
-                    int uid = int.Parse(dsAddedLocalStore.Tables[0].Rows[i][0].ToString());
-                    synctrans.sendLocalStoreContact(uid);
+                    int profileid = int.Parse(dsAddedLocalStore.Tables[0].Rows[i][0].ToString());
+                    synctrans.sendLocalStoreContact(profileid);
                     // The server-assigned id comes back through a static field set by the send
                     // call; 0 means no id was returned, and the local id is then left unchanged.
-                    int UserID = SyncTrans.LocalStoreAddReturnValue;
-                    if (UserID != 0)
+                    int localid = SyncTrans.LocalStoreAddReturnValue;
+                    if (localid != 0)
                     {
-                        userprofileObj.UpdateLocalID(uid, UserID);
+                        userprofileObj.UpdateLocalID(profileid, localid);
                     }
                 }
 
 
                 for (int i = 0; i < dsUpdatedLocalStore.Tables[0].Rows.Count; i++)
                 {
-                    int uid = int.Parse(dsUpdatedLocalStore.Tables[0].Rows[i][0].ToString());
-                    synctrans.sendUpdatedLocalStore(uid);
+                    int localid = int.Parse(dsUpdatedLocalStore.Tables[0].Rows[i][0].ToString());
+                    synctrans.sendUpdatedLocalStore(localid);
                     // Clearing the updated flag only after sending keeps the row queued if the
-                    // send throws. The flag is cleared by profile id; uid here is the local id.
-                    userprofileObj.SetLocalStoreIsUpdatedStatus(userprofileObj.getLocalStoreProfileID(uid), 0);
+                    // send throws. The flag is cleared by profile id.
+                    userprofileObj.SetLocalStoreIsUpdatedStatus(userprofileObj.getLocalStoreProfileID(localid), 0);
                 }
                 for (int i = 0; i < dsDeletedLocalStore.Tables[0].Rows.Count; i++)
                 {
-                    int uid = int.Parse(dsDeletedLocalStore.Tables[0].Rows[i]["LocalID"].ToString());
-                    synctrans.delLocalStoreContact(uid);
-                    userprofileObj.deleteLocalStoreContact(uid);
+                    int localid = int.Parse(dsDeletedLocalStore.Tables[0].Rows[i]["LocalID"].ToString());
+                    synctrans.delLocalStoreContact(localid);
+                    userprofileObj.deleteLocalStoreContact(localid);
                 }
 
                 // Runs last so the refresh reflects every change pushed above.
