@@ -342,9 +342,9 @@ namespace DalreLor
                         }
 
                         objProfile.UserID = int.Parse(dsContacts.Tables[0].Rows[i]["UserID"].ToString());
-                        // addeduserid holds the first name, not the user ID; it is what goes into
-                        // the recently added or updated lists shown by Form1.
-                        string addeduserid = objProfile.FName = dsContacts.Tables[0].Rows[i]["FirstName"].ToString();
+                        // The first name is what goes into the recently added or updated lists
+                        // shown by Form1.
+                        string addedname = objProfile.FName = dsContacts.Tables[0].Rows[i]["FirstName"].ToString();
                         objProfile.MName = dsContacts.Tables[0].Rows[i]["MiddleName"].ToString();
                         objProfile.LName = dsContacts.Tables[0].Rows[i]["LastName"].ToString();
 
@@ -387,7 +387,7 @@ namespace DalreLor
                             // it keeps counting across sync runs for the life of the process.
                             if (UpdatedLength < 10)
                             {
-                                Form1.UpdatedContacts[UpdatedLength++] = addeduserid;
+                                Form1.UpdatedContacts[UpdatedLength++] = addedname;
                             }
                         }
                         else
@@ -400,7 +400,7 @@ namespace DalreLor
                             {
                                 if (AddedLength < 10)
                                 {
-                                    Form1.AddedContacts[AddedLength++] = addeduserid;
+                                    Form1.AddedContacts[AddedLength++] = addedname;
                                 }
                             }
                         }
@@ -600,10 +600,8 @@ namespace DalreLor
                         objProfile.Address2 = dsLocalStore.Tables[0].Rows[i]["UserAddress2"].ToString().Trim();
                         objProfile.Address3 = dsLocalStore.Tables[0].Rows[i]["UserAddress3"].ToString().Trim();
                         objProfile.City = dsLocalStore.Tables[0].Rows[i]["City"].ToString();
-                        int lStateID = int.Parse(dsLocalStore.Tables[0].Rows[i]["StateID"].ToString());
-                        objProfile.StateID = lStateID;
-                        int lCountryID = int.Parse(dsLocalStore.Tables[0].Rows[i]["CountryID"].ToString());
-                        objProfile.CountryID = lCountryID;
+                        objProfile.StateID = int.Parse(dsLocalStore.Tables[0].Rows[i]["StateID"].ToString());
+                        objProfile.CountryID = int.Parse(dsLocalStore.Tables[0].Rows[i]["CountryID"].ToString());
                         objProfile.Pin = dsLocalStore.Tables[0].Rows[i]["Pin"].ToString();
                         objProfile.Stdcode = dsLocalStore.Tables[0].Rows[i]["CityCode"].ToString();
                         objProfile.PhNo = dsLocalStore.Tables[0].Rows[i]["PhoneNo"].ToString();
@@ -615,15 +613,13 @@ namespace DalreLor
                         objProfile.Longitude = float.Parse(dsLocalStore.Tables[0].Rows[i]["Longitude"].ToString());
                         objProfile.URL = dsLocalStore.Tables[0].Rows[i]["OrganizationUrl"].ToString();
                         objProfile.OtherState = dsLocalStore.Tables[0].Rows[i]["OtherState"].ToString();
-                        // addeduserid here holds the LastUpdated value and is passed to the update
-                        // call alongside the profile.
-                        string addeduserid = objProfile.LastUpdate = dsLocalStore.Tables[0].Rows[i]["LastUpdated"].ToString();
+                        objProfile.LastUpdate = dsLocalStore.Tables[0].Rows[i]["LastUpdated"].ToString();
 
                         if (alreadypresent)
                         {
                             // ProfileID is taken from the local row that matched in the scan above.
                             objProfile.ProfileID = int.Parse(dsUniLocalStore.Tables[0].Rows[matched]["ProfileID"].ToString());
-                            statusLocalStore = objProfile.updateLocalStoreContactSERVICE(addeduserid, objProfile);
+                            statusLocalStore = objProfile.updateLocalStoreContactSERVICE(objProfile.LastUpdate, objProfile);
                         }
                         else
                         {
@@ -1039,10 +1035,8 @@ namespace DalreLor
                     tosync += int.Parse(dsCheck.Tables[0].Rows[0]["State"].ToString());
                     int localStore = int.Parse(dsCheck.Tables[0].Rows[0]["LocalStore"].ToString());//modified for new version
                     tosync += localStore;
-                    int profileDeleted = int.Parse(dsCheck.Tables[0].Rows[0]["ContactsDeleted"].ToString());
-                    tosync += profileDeleted;
-                    int locaStoreDeleted = int.Parse(dsCheck.Tables[0].Rows[0]["LocalStoreContactsDeleted"].ToString());//modified for new version
-                    tosync += locaStoreDeleted;
+                    tosync += int.Parse(dsCheck.Tables[0].Rows[0]["ContactsDeleted"].ToString());
+                    tosync += int.Parse(dsCheck.Tables[0].Rows[0]["LocalStoreContactsDeleted"].ToString());//modified for new version
                     // The notice subtracts one from contacts plus local store: it is shown only after
                     // the first sync, whose contacts always hold the user's own card.
                     int totalCnt = newContacts + localStore;
