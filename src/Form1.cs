@@ -202,7 +202,7 @@ namespace DalreLor
                 #endregion
 
                 #region Setting Help File
-                    String FileStr = Path.GetFullPath("HTML\\help.html").ToString();
+                    String FileStr = Path.GetFullPath("HTML\\help.html");
                     wbHelp.Navigate(new Uri(FileStr));
                     wbHelp.Hide();
                 #endregion
@@ -400,8 +400,6 @@ namespace DalreLor
 
         private void AutoSync()
         {
-            DataSet dsSettings;
-            dsSettings = new DataSet();
             UserSettings ur = new UserSettings();
             int mint = ur.getUpdateInterval();
             dt.Dispose();
@@ -593,20 +591,20 @@ namespace DalreLor
             //Absolute brute force
             for (int i = 0; i < ContainerPanel.Controls.Count; i++)
             {
-                Control c0 = (Control)ContainerPanel.Controls[i];
+                Control c0 = ContainerPanel.Controls[i];
                 for (int j = 0; j < c0.Controls.Count; j++)
                 {
-                    Control c1 = (Control)c0.Controls[j];
+                    Control c1 = c0.Controls[j];
                     for (int k = 0; k < c1.Controls.Count; k++)
                     {
-                        Control c2 = (Control)c1.Controls[k];
+                        Control c2 = c1.Controls[k];
                         for (int l = 0; l < c2.Controls.Count; l++)
                         {
-                            Control c3 = (Control)c2.Controls[l];
+                            Control c3 = c2.Controls[l];
 
                             for (int m = 0; m < c3.Controls.Count; m++)
                             {
-                                Control c4 = (Control)c3.Controls[m];
+                                Control c4 = c3.Controls[m];
                                 c3.Controls.Remove(c4);
                                 c4.Dispose();
                             }
@@ -822,7 +820,7 @@ namespace DalreLor
         private void BWValidatingImage_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             String xcon = "";
-            string username = tbUserName.Text.ToString();
+            string username = tbUserName.Text;
             label1.ForeColor = System.Drawing.Color.Wheat;
             if (CONNECTION_CHECK == 2)
             {
@@ -917,7 +915,7 @@ namespace DalreLor
                                 xcon = userSettingsObj.setInitialUserSettings(userid, username, deviceid, "");
                                 label1.Text = "Please wait... \nSynchronisation Progressing...\n\nIt may take a few minutes to retrieve\nall your contacts";
 
-                                string cur_Directory = Environment.CurrentDirectory.ToString() + "\\Profile_Images\\";
+                                string cur_Directory = Environment.CurrentDirectory + "\\Profile_Images\\";
                                 DirectoryInfo diAppData = new DirectoryInfo(cur_Directory);
                                 if (diAppData.Exists)
                                 {
@@ -1095,49 +1093,49 @@ namespace DalreLor
             syncall.synccheckforsync();
 
             syncall.getchecksync();
-            double increment_amount = syncall.tosync == 0 ? 0 : 30.0 / (double)syncall.tosync;
+            double increment_amount = syncall.tosync == 0 ? 0 : 30.0 / syncall.tosync;
 
             int cur_progress = 0;
 
             syncall.syncProfiles();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = (int)((double)syncall.donesync * increment_amount);
+                cur_progress = (int)(syncall.donesync * increment_amount);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.syncEmails();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = (int)((double)syncall.donesync * increment_amount);
+                cur_progress = (int)(syncall.donesync * increment_amount);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.syncInbox();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = (int)((double)syncall.donesync * increment_amount);
+                cur_progress = (int)(syncall.donesync * increment_amount);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.syncDeletedProfiles();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = (int)((double)syncall.donesync * increment_amount);
+                cur_progress = (int)(syncall.donesync * increment_amount);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.syncLocalStore();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = (int)((double)syncall.donesync * increment_amount);
+                cur_progress = (int)(syncall.donesync * increment_amount);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.syncLocalStoreDeleted();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = (int)((double)syncall.donesync * increment_amount);
+                cur_progress = (int)(syncall.donesync * increment_amount);
                 initialsync.ReportProgress(cur_progress);
             }
 
@@ -1147,42 +1145,42 @@ namespace DalreLor
             syncall.storeProfiles();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = 30 + (int)((double)syncall.donesync * increment_amount * 2);
+                cur_progress = 30 + (int)(syncall.donesync * increment_amount * 2);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.storeEmails();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = 30 + (int)((double)syncall.donesync * increment_amount * 2);
+                cur_progress = 30 + (int)(syncall.donesync * increment_amount * 2);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.storeDeletedProfiles();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = 30 + (int)((double)syncall.donesync * increment_amount * 2);
+                cur_progress = 30 + (int)(syncall.donesync * increment_amount * 2);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.storeInbox();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = 30 + (int)((double)syncall.donesync * increment_amount * 2);
+                cur_progress = 30 + (int)(syncall.donesync * increment_amount * 2);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.storeLocalStore();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = 30 + (int)((double)syncall.donesync * increment_amount * 2);
+                cur_progress = 30 + (int)(syncall.donesync * increment_amount * 2);
                 initialsync.ReportProgress(cur_progress);
             }
 
             syncall.storeLocalStoreDeleted();
             if (initialsync != null && initialsync.WorkerReportsProgress)
             {
-                cur_progress = 30 + (int)((double)syncall.donesync * increment_amount * 2);
+                cur_progress = 30 + (int)(syncall.donesync * increment_amount * 2);
                 initialsync.ReportProgress(cur_progress);
             }
 
@@ -1370,8 +1368,7 @@ namespace DalreLor
                 string info2 = "";
                 string info3 = "";
                 int isCritical = 0;
-                string cur_Version = "New version found";
-                string msg = "";
+                string messageBoxTitle = "New version found";
                 string informations = "";
                 try
                 {
@@ -1401,16 +1398,16 @@ namespace DalreLor
                                         url = textReader.Value;
                                         break;
                                     case "critical":
-                                        isCritical = Int32.Parse(textReader.Value.ToString());
+                                        isCritical = Int32.Parse(textReader.Value);
                                         break;
                                     case "info1":
-                                        info1 = textReader.Value.ToString();
+                                        info1 = textReader.Value;
                                         break;
                                     case "info2":
-                                        info2 = textReader.Value.ToString();
+                                        info2 = textReader.Value;
                                         break;
                                     case "info3":
-                                        info3 = textReader.Value.ToString();
+                                        info3 = textReader.Value;
                                         break;
                                     default:
                                         break;
@@ -1427,12 +1424,10 @@ namespace DalreLor
                 System.Version currentVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
                 if (currentVersion.CompareTo(latestVersion) < 0)
                 {
-                    string messageBoxTitle = cur_Version;
                     if (isCritical == 1)
                     {
                         informations = "A critical update, DalreLor " + latestVersion + ", has been detected\n\n"+"Updates : \n"+info1+"\n"+info2+"\n"+info3+" \n\n"+"You need to download the update to ensure smooth operation of DalreLor";
-                        msg = informations;
-                        if (MessageBox.Show(msg, messageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK)
+                        if (MessageBox.Show(informations, messageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK)
                         {
                             if (IsWebUrl(url))
                                 System.Diagnostics.Process.Start(url);
@@ -1447,8 +1442,7 @@ namespace DalreLor
                     } else if(isCritical == 2)
                     {
                         informations = "A critical update, DalreLor " + latestVersion + ", has been detected\n\n"+"Updates : \n"+info1+"\n"+info2+"\n"+info3+" \n\n"+"The currently installed version is inconsistent with DalreLor servers\nPlease download a newer version";
-                        msg = informations;
-                        if (MessageBox.Show(msg, messageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK)
+                        if (MessageBox.Show(informations, messageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Question) == DialogResult.OK)
                         {
                             if (IsWebUrl(url))
                                 System.Diagnostics.Process.Start(url);
@@ -1458,8 +1452,7 @@ namespace DalreLor
                     else
                     {
                         informations = "A new version, DalreLor " + latestVersion + ", has been detected\n\n" + "Updates : \n" + info1 + "\n" + info2 + "\n" + info3 + " \n\n" + "Would you like to download the new version now?";
-                        msg = informations;
-                        if (MessageBox.Show(msg, messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        if (MessageBox.Show(informations, messageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             if (IsWebUrl(url))
                                 System.Diagnostics.Process.Start(url);
