@@ -513,7 +513,7 @@ namespace DalreLor
                for (int i = 0; i < 3; i++)
                 {
                     cur_height -= increment_amount;
-                    panelNotification.SetBounds(0, cur_height, 298, Length);
+                    panelNotification.SetBounds(0, cur_height, constants.APP_WIDTH, Length);
                     Thread.Sleep(30);
                 }
 
@@ -562,7 +562,7 @@ namespace DalreLor
             for (int i = 0; i < 3; i++)
             {
                 y = y + increment_amount;
-                panelNotification.SetBounds(0, y, 298, w);
+                panelNotification.SetBounds(0, y, constants.APP_WIDTH, w);
                 Thread.Sleep(30);
             }
 
@@ -1327,7 +1327,7 @@ namespace DalreLor
             if (!HELP_IS_SHOWING)
             {
                 wbHelp.BringToFront();
-                wbHelp.SetBounds(0,49,298,581);
+                wbHelp.SetBounds(0,49,constants.APP_WIDTH,581);
                 wbHelp.Show();
                 HELP_IS_SHOWING = true;
             }
