@@ -284,7 +284,7 @@ namespace DalreLor
                                     settingsObj.setVersion(version);
                                 }
                             }
-                            catch (Exception e7654)
+                            catch (Exception)
                             {
                                 wbSendUserInfo.Navigate(new Uri("http://vendorsite.example/dotnet/savtxt.php?Email=" + Uri.EscapeDataString(userEmailsObj.getMyEmail()) + "&version=" + version + "&uid=" + settingsObj.getMyUserID()));
                                 settingsObj.setVersion(version);
