@@ -900,9 +900,9 @@ namespace DalreLor
         public string insertLocalStoreProfile(UserProfile profile) 
         {
             string sql = "insert into SC_UserProfile (LocalID, UserID, FirstName,LastName,Designation,Organization,PhoneNo,Email,lastupdate,MobileNo,IsLocalStore, StateID, CountryID, Sex, Designation, UserAddress1, City) Values (" + profile.LocalID + ", 0 ,'"
-                 + profile.FName.Replace("'", "''") + "','" + "".Replace("'", "''") + "','" + profile.Designation.Replace("'", "''") + "','" + profile.Organisation.Replace("'", "''") 
+                 + profile.FName.Replace("'", "''") + "','','" + profile.Designation.Replace("'", "''") + "','" + profile.Organisation.Replace("'", "''") 
                  + "','" + profile.PhNo.Replace("'", "''") + "','" + SqlText(profile.Email) + "','" + profile.LastUpdate.Replace("'", "''") + "','" + profile.Mobile.Replace("'", "''")
-                 + "', 1, 0, 0 ,'" + "".Replace("'", "''") + "','" + "".Replace("'", "''") + "','" + "".Replace("'", "''")+ "','" + "".Replace("'", "''") + "')";
+                 + "', 1, 0, 0 ,'','','','')";
             litecon = dbconn.DBConnection();
             litecon.Open();
             litecmd = new SQLiteCommand(sql, litecon);
@@ -918,9 +918,9 @@ namespace DalreLor
         public string insertLocalStoreProfilefromOutlook(UserProfile profile)
         {
             string sql = "insert into SC_UserProfile (LocalID,UserID,FirstName,LastName,Organization,PhoneNo,Email,lastupdate,MobileNo,IsLocalStore, StateID, CountryID, Sex, Designation, UserAddress1, UserAddress2, Pin, FaxNo, OrganizationUrl, City) Values (" + profile.LocalID + ", 0 ,'"
-                 + profile.FName.Replace("'", "''") + "','" + "".Replace("'", "''") + "','" + profile.Organisation.Replace("'", "''")
+                 + profile.FName.Replace("'", "''") + "','','" + profile.Organisation.Replace("'", "''")
                  + "','" + profile.PhNo.Replace("'", "''") + "','" + SqlText(profile.Email) + "','" + profile.LastUpdate.Replace("'", "''") + "','" + profile.Mobile.Replace("'", "''")
-                 + "', 1, 0, 0 ,'" + "".Replace("'", "''") 
+                 + "', 1, 0, 0 ,'"
                  + "','" + profile.Designation.Replace("'", "''") + "','" + profile.Address1.Replace("'", "''") + "','" + profile.Address2.Replace("'", "''") + "','" + profile.Pin.Replace("'", "''") + "','" + profile.Fax.Replace("'", "''") + "','" + profile.URL.Replace("'", "''") + "','" + profile.City.Replace("'", "''")
                  + "')";
             litecon = dbconn.DBConnection();
