@@ -18,7 +18,7 @@ namespace DalreLor
         #region Variables
 
         private static UserSettings userSettingsObj = new UserSettings();
-        private static global::DalreLor.DalreLor.CyviVioClient servObj1 = new global::DalreLor.DalreLor.CyviVioClient();
+        private static global::DalreLor.DalreLor.CyviVioClient servObj = new global::DalreLor.DalreLor.CyviVioClient();
         private static int screenHeight, screenWidth;
 
         public static System.ComponentModel.BackgroundWorker initialsync = new System.ComponentModel.BackgroundWorker();

@@ -43,7 +43,7 @@ namespace DalreLor
         public int userid;
         bool alreadypresent;
 
-        global::DalreLor.DalreLor.CyviVioClient servObj1 = new global::DalreLor.DalreLor.CyviVioClient();
+        global::DalreLor.DalreLor.CyviVioClient servObj = new global::DalreLor.DalreLor.CyviVioClient();
 
         //to store the updated rows info
         public static int AddedLength;
@@ -163,7 +163,7 @@ namespace DalreLor
             {
                 // The reply to this call gives the per-table counts that every later sync and
                 // store step reads; on failure nodeCheck keeps its previous value.
-                nodeCheck = servObj1.CheckForSync(userid, deviceid, lastsync);
+                nodeCheck = servObj.CheckForSync(userid, deviceid, lastsync);
             }
             catch (Exception)
             {
@@ -181,7 +181,7 @@ namespace DalreLor
             // overwritten by a later success.
             try
             {
-                nodeContacts = servObj1.ContactsToSync(userid, deviceid, lastsync);
+                nodeContacts = servObj.ContactsToSync(userid, deviceid, lastsync);
                 // donesync is advanced from the counts in dsCheck, so getchecksync must have
                 // filled dsCheck first; if it is still null the NullReferenceException is caught
                 // here and reported as noconnection.
@@ -198,7 +198,7 @@ namespace DalreLor
         {
             try
             {
-                nodeCountries = servObj1.CountriesToSync(userid, deviceid, lastsync);
+                nodeCountries = servObj.CountriesToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["Country"].ToString());
             }
             catch (Exception)
@@ -212,7 +212,7 @@ namespace DalreLor
         {
             try
             {
-                nodeEmails = servObj1.EmailsToSync(userid, deviceid, lastsync);
+                nodeEmails = servObj.EmailsToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["Emails"].ToString());
             }
             catch (Exception)
@@ -226,7 +226,7 @@ namespace DalreLor
         {
             try
             {
-                nodeDeletedProfiles = servObj1.ContactsDeletedToSync(userid, deviceid, lastsync);
+                nodeDeletedProfiles = servObj.ContactsDeletedToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["ContactsDeleted"].ToString());
             }
             catch (Exception)
@@ -240,7 +240,7 @@ namespace DalreLor
         {
             try
             {
-                nodeLocalContacts = servObj1.LocalStoreToSync(userid, deviceid, lastsync);
+                nodeLocalContacts = servObj.LocalStoreToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["LocalStore"].ToString());
             }
             catch (Exception)
@@ -254,7 +254,7 @@ namespace DalreLor
         {
             try
             {
-                nodeLocalContactsDeleted = servObj1.LocalStoreContactsDeletedToSync(userid, deviceid, lastsync);
+                nodeLocalContactsDeleted = servObj.LocalStoreContactsDeletedToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["LocalStoreContactsDeleted"].ToString());
             }
             catch (Exception)
@@ -268,7 +268,7 @@ namespace DalreLor
         {
             try
             {
-                nodeInbox = servObj1.InboxToSync(userid, deviceid, lastsync);
+                nodeInbox = servObj.InboxToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["Inbox"].ToString());
             }
             catch (Exception)
@@ -282,7 +282,7 @@ namespace DalreLor
         {
             try
             {
-                nodeOutbox = servObj1.OutboxToSync(userid, deviceid, lastsync);
+                nodeOutbox = servObj.OutboxToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["Outbox"].ToString());
             }
             catch (Exception)
@@ -296,7 +296,7 @@ namespace DalreLor
         {
             try
             {
-                nodeStates = servObj1.StatesToSync(userid, deviceid, lastsync);
+                nodeStates = servObj.StatesToSync(userid, deviceid, lastsync);
                 donesync += int.Parse(dsCheck.Tables[0].Rows[0]["State"].ToString());
             }
             catch (Exception)
