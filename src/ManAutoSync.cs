@@ -142,16 +142,16 @@ namespace DalreLor
         /// </summary>
         private static bool IsConnectedToInternet()
         {
-            string Host = "www.contact-exchange.example";
-            string Host1 = "www.m.yahoo.com";
+            string serviceHost = "www.contact-exchange.example";
+            string publicServer = "www.m.yahoo.com";
             bool pingable = false;
             System.Net.NetworkInformation.Ping myPing = new System.Net.NetworkInformation.Ping();
             try
             {
-                System.Net.NetworkInformation.PingReply reply = myPing.Send(Host, 3000);
-                System.Net.NetworkInformation.PingReply reply1 = myPing.Send(Host1, 3000);
+                System.Net.NetworkInformation.PingReply serviceReply = myPing.Send(serviceHost, 3000);
+                System.Net.NetworkInformation.PingReply publicReply = myPing.Send(publicServer, 3000);
                 // The non-short-circuit & still needs both replies to be Success.
-                if (reply.Status == System.Net.NetworkInformation.IPStatus.Success & reply1.Status == System.Net.NetworkInformation.IPStatus.Success)
+                if (serviceReply.Status == System.Net.NetworkInformation.IPStatus.Success & publicReply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 {
                     return true;
                 }
