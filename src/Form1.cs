@@ -55,7 +55,7 @@ namespace DalreLor
         private static int CONNECTION_CHECK;
 
         private Thread t, m_CheckForUpdates;
-        public static System.Windows.Forms.Timer dt;
+        public static System.Windows.Forms.Timer syncTimer;
 
         public static bool insertSettings;
         public static bool IS_INITIAL_EXECUTION = true;
@@ -137,7 +137,7 @@ namespace DalreLor
                 labelCopyright.Text = AssemblyCopyright;
                 
                 int WIDTH = constants.APP_WIDTH;
-                Form1.dt = new System.Windows.Forms.Timer();
+                Form1.syncTimer = new System.Windows.Forms.Timer();
                 screenWidth = constants.getScreenWidth();
                 screenHeight = constants.getScreenHeight();
                 this.SetBounds(screenWidth - WIDTH - 11, 3, WIDTH + 11, 735);
@@ -367,7 +367,7 @@ namespace DalreLor
             {
                 if (MessageBox.Show("This will clear all existing data in the CyviVio Application. \nData on our server will not be erased. This will reset your application and will require you to download all data again. \nClick Cancel if this is not the desired operation", "Reset", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
                 {
-                    dt.Stop();
+                    syncTimer.Stop();
                     if (mansync.IsBusy)
                     {
                         mansync.CancelAsync();
@@ -402,20 +402,20 @@ namespace DalreLor
         {
             UserSettings ur = new UserSettings();
             int mint = ur.getUpdateInterval();
-            dt.Dispose();
+            syncTimer.Dispose();
 
-            dt = new System.Windows.Forms.Timer();
-            dt.Tick += new EventHandler(dt_Tick);
+            syncTimer = new System.Windows.Forms.Timer();
+            syncTimer.Tick += new EventHandler(syncTimer_Tick);
 
             Double minVal = TimeSpan.FromMinutes(mint).TotalMilliseconds;
             int interval = int.Parse(minVal.ToString());
-            dt.Interval = interval;
+            syncTimer.Interval = interval;
 
             mansync.WorkerSupportsCancellation = true;
             mansync.DoWork += new System.ComponentModel.DoWorkEventHandler(mansync_DoWork);
             mansync.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(mansync_RunWorkerCompleted);
 
-            dt.Start();
+            syncTimer.Start();
 
         }
 
@@ -454,7 +454,7 @@ namespace DalreLor
         }
 
 
-        private void dt_Tick(object sender, EventArgs e)
+        private void syncTimer_Tick(object sender, EventArgs e)
         {
             if (!mansync.IsBusy)
             {
@@ -663,7 +663,7 @@ namespace DalreLor
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            dt.Stop();
+            syncTimer.Stop();
             if (mansync.IsBusy)
             {
                 mansync.CancelAsync();
@@ -777,7 +777,7 @@ namespace DalreLor
         private void MenuClose_Click(object sender, EventArgs e)
         {
 
-            dt.Stop();
+            syncTimer.Stop();
             mansync.Dispose();
             trayIcon.Visible = false;
             trayIcon.Dispose();
@@ -1431,7 +1431,7 @@ namespace DalreLor
                         {
                             if (IsWebUrl(url))
                                 System.Diagnostics.Process.Start(url);
-                            dt.Stop();
+                            syncTimer.Stop();
                             if (mansync.IsBusy)
                             {
                                 mansync.CancelAsync();
@@ -1470,7 +1470,7 @@ namespace DalreLor
         public void DeleteDatabase_And_Exit()
         {
 
-            dt.Stop();
+            syncTimer.Stop();
             if (mansync.IsBusy)
             {
                 mansync.CancelAsync();
