@@ -336,10 +336,7 @@ namespace DalreLor
                         string volumeSerial = mo2["VolumeSerialNumber"].ToString();
 
                         deviceid = cpuInfo.Trim() + volumeSerial.Trim();
-                        String m_Address = GetMacAddress();
-                        string m_FinalAddress = m_Address.Replace(":", "");
-
-                        deviceid += m_FinalAddress;
+                        deviceid += GetMacAddress().Replace(":", "");
                     }
                     #endregion
 
