@@ -816,7 +816,7 @@ namespace DalreLor
 
         private void BWValidatingImage_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            String xcon = "";
+            String settingsResult = "";
             string username = tbUserName.Text;
             label1.ForeColor = System.Drawing.Color.Wheat;
             if (CONNECTION_CHECK == 2)
@@ -829,8 +829,8 @@ namespace DalreLor
                 if (noconnection)
                 {
                     label1.Text = "DalreLor Server maybe down.\nSorry for the inconvenience.\nPlease try again later";
-                    xcon = userSettingsObj.setInitialUserSettings(userid, username, deviceid, UserPassword);
-                    if (xcon == "0")
+                    settingsResult = userSettingsObj.setInitialUserSettings(userid, username, deviceid, UserPassword);
+                    if (settingsResult == "0")
                     {
                         insertSettings = false;
                     }
@@ -875,12 +875,12 @@ namespace DalreLor
                                     userEmailsObj.deleteContactsEmails(-1);
                                     settingsObj.deleteSettings(-1);
                                     insertSettings = true;
-                                    xcon = userSettingsObj.setInitialUserSettings(-1, UserEmailID, deviceid, UserPassword);
+                                    settingsResult = userSettingsObj.setInitialUserSettings(-1, UserEmailID, deviceid, UserPassword);
                                 }
                                 else
                                 {
                                     insertSettings = false;
-                                    xcon = userSettingsObj.setInitialUserSettings(-1, UserEmailID, deviceid, UserPassword);
+                                    settingsResult = userSettingsObj.setInitialUserSettings(-1, UserEmailID, deviceid, UserPassword);
                                 }
                                 userProfileObj.deleteContact(0);
                                 userEmailsObj.deleteContactsEmails(0);
@@ -889,7 +889,7 @@ namespace DalreLor
                             else
                             {
                                 insertSettings = true;
-                                xcon = userSettingsObj.setInitialUserSettings(-1, UserEmailID, deviceid, UserPassword);
+                                settingsResult = userSettingsObj.setInitialUserSettings(-1, UserEmailID, deviceid, UserPassword);
                             }
 
                             dsSettings.Dispose();
@@ -909,7 +909,7 @@ namespace DalreLor
                                 btKnowMore.Enabled = false;
                                 btNewUser.Enabled = false;
                                 insertSettings = true;
-                                xcon = userSettingsObj.setInitialUserSettings(userid, username, deviceid, "");
+                                settingsResult = userSettingsObj.setInitialUserSettings(userid, username, deviceid, "");
                                 label1.Text = "Please wait... \nSynchronisation Progressing...\n\nIt may take a few minutes to retrieve\nall your contacts";
 
                                 string cur_Directory = Environment.CurrentDirectory + "\\Profile_Images\\";
